@@ -127,8 +127,8 @@ namespace YunDaKuaiDi
         /// <param name="e"></param>
         private void btnBrow_Click(object sender, EventArgs e)
         {
-            // Setting Url to null before the new address forces a reload of the same page.
-            webBroMain.Url = null;
+            // Navigating to about:blank before the new address forces a reload of the same page.
+            webBroMain.Navigate("about:blank");
             webBroMain.Update();
             webBroMain.Url = new Uri(txtUrl.Text);
         }
@@ -296,7 +296,7 @@ namespace YunDaKuaiDi
                     // A failed lookup still adds a row holding just the number, so every processed
                     // number appears in the grid.
                     this.outNumList.Insert(0, new Models.OutNum() {  Number = DanHaoList[i] });
-                    if (!IsPreview)
+                    if (IsPreview)
                         this.RefDgv();
                     continue;
                 }
@@ -305,7 +305,7 @@ namespace YunDaKuaiDi
                 // New results go to the top, so the grid lists the most recent number first.
                 this.outNumList.Insert(0, objProcess.GetNumFromScanLIst(objScaRcdList, DanHaoList[i]));
                 Application.DoEvents();
-                if (!IsPreview)
+                if (IsPreview)
                     this.RefDgv();
 
                 // The stop flag is checked only after the current number's row is added, so a stop
@@ -397,9 +397,9 @@ namespace YunDaKuaiDi
             while (true)
             {
                 DateTime currentTime = DateTime.Now;
-                // Clearing the Url first forces a fresh navigation even when the address is
-                // unchanged.
-                webBroMain.Url = null;
+                // Navigating to about:blank first forces a fresh navigation even when the address
+                // is unchanged.
+                webBroMain.Navigate("about:blank");
                 webBroMain.Url = new Uri(txtUrl.Text);
                 // The ready flag is reset after the navigation starts. DocumentCompleted can only
                 // set it again while DoEvents pumps messages.
@@ -535,111 +535,6 @@ namespace YunDaKuaiDi
                 }
             }
             return objRcdList;
-        }
-
-        private OutNum NumProcess(List<ScanRecord> objScaRcdList, string numStr)
-        {
-            OutNum objNum = new OutNum();
-            objNum.Number = numStr;
-            Double testDouble = 0;
-            for (int i = objScaRcdList.Count - 1; i > -1; i--)
-            {
-                //找到大包号
-                if (objScaRcdList[i].ScanNum != null && objScaRcdList[i].ScanNum.IndexOf("940") > -1)
-                {
-                    objNum.BaleNum = objScaRcdList[i].ScanNum.Trim();
-                    objScaRcdList.RemoveAt(i);
-                }
-            }
-
-            #region 找揽件信息
-            foreach (var item in objScaRcdList)
-            {
-                if (item.ScanType.IndexOf("揽件扫描") > -1)
-                {
-                    string companyStr = item.RecordDetail.Trim().Substring(3, item.RecordDetail.IndexOf('(') - 3);
-                    objNum.Compary = companyStr;
-                    objNum.CollectTime = item.ScanTime;
-                    break;
-                }
-            }
-            #endregion
-
-            #region  找网点中转公司
-            foreach (var item in objScaRcdList)
-            {
-                if (item.ScanType.IndexOf("中转") > -1)
-                {
-                    string transitStr = item.RecordDetail.Trim().Substring(3, item.RecordDetail.IndexOf(')') - 2);
-                    objNum.Transit = transitStr;
-                    break;
-                }
-            }
-            #endregion
-
-            #region 找扫描类型
-            foreach (var item in objScaRcdList)
-            {
-                if (item.ScanType.IndexOf("签收") > -1)
-                {
-                    objNum.ScanType = item.ScanType.IndexOf("代签收") > -1 ? "代签收扫描" : "签收";
-                }
-            }
-            #endregion    
-
-            #region 重量处理
-            for (int i = 0; i < objScaRcdList.Count; i++)
-            {
-                if (objScaRcdList[i].Weight != null)
-                {
-                    if (objNum.FirstWeight == 0)
-                    {
-                        testDouble=0;
-                        Double.TryParse(objScaRcdList[i].Weight, out testDouble);
-                        objNum.FirstWeight = testDouble;
-                        Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
-                        objNum.BulkyWeig1 = testDouble;
-                    }
-                    else if (objNum.SecondWeight == 0)
-                    {
-                        testDouble = 0;
-                        Double.TryParse(objScaRcdList[i].Weight, out testDouble);
-                        objNum.SecondWeight = testDouble;
-                        Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
-                        objNum.BulkyWeig2 = testDouble;
-                    }
-                    else if (objNum.ThirdWeight == 0)
-                    {
-                        testDouble = 0;
-                        Double.TryParse(objScaRcdList[i].Weight, out testDouble);
-                        objNum.ThirdWeight = testDouble;
-                        Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
-                        objNum.BulkyWeig3 = testDouble;
-                    }
-                    else if (objNum.FourthWeight == 0)
-                    {
-                        testDouble = 0;
-                        Double.TryParse(objScaRcdList[i].Weight, out testDouble);
-                        objNum.FourthWeight = testDouble;
-                        Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
-                        objNum.BulkyWeig4 = testDouble;
-                        break;
-                    }
-                }
-            }
-
-            //计算计泡最大值
-            List<double> objAllBulkyWeigList = new List<double>() { objNum.BulkyWeig1, objNum.BulkyWeig2, objNum.BulkyWeig3, objNum.BulkyWeig4 };
-            objNum.BulkyWeigMax = objAllBulkyWeigList.Max();
-
-            //计算结算重量
-            List<double> objAllWeigList = objAllBulkyWeigList;
-            objAllWeigList.AddRange(new List<double>() { objNum.FirstWeight, objNum.SecondWeight, objNum.ThirdWeight, objNum.FourthWeight });
-            objAllWeigList.Remove(objAllWeigList.Max());
-            objNum.SettleWeight = objAllWeigList.Max();
-            #endregion
-
-            return objNum;
         }
 
         /// <summary>
