@@ -11,6 +11,7 @@ namespace Tests
     /// <summary>
     /// NetCommon against a query page served on the loopback address that tests/App.config names.
     /// </summary>
+    [Collection("QueryServer")]
     public class NetCommonTests
     {
         static List<ScanRecord> Lookup(string number, bool serve)

@@ -280,11 +280,14 @@ namespace YunDaKuaiDi
                     reRunCount++;
                     if (reRunCount >= 10)
                     {
-                        // After 10 lookups in a row return null, the position is wound back by 10
-                        // so "继续" re-queries the failed stretch. For example, failures from index
-                        // 20 to 29 trip at i = 29, which leaves 19, so the resume starts at index
-                        // 19.
-                        this.tlbCurNum.Text = Math.Max(i - 10, 0).ToString();
+                        // After 10 lookups in a row return null, the position is wound back to the
+                        // first of them and the 9 rows already added for the stretch are removed,
+                        // so "继续" re-queries the failed stretch once. For example, failures from
+                        // index 20 to 29 trip at i = 29, which leaves 20, so the resume starts at
+                        // index 20.
+                        this.tlbCurNum.Text = Math.Max(i - 9, 0).ToString();
+                        this.outNumList.RemoveRange(0, 9);
+                        this.RefDgv();
                         CloseContinueState();
                         btnStart.Enabled = true;
                         btnStop.Text = "继续";
@@ -298,18 +301,20 @@ namespace YunDaKuaiDi
                     this.outNumList.Insert(0, new Models.OutNum() {  Number = DanHaoList[i] });
                     if (IsPreview)
                         this.RefDgv();
-                    continue;
                 }
-                //重置断网检查次数
-                reRunCount = 0;
-                // New results go to the top, so the grid lists the most recent number first.
-                this.outNumList.Insert(0, objProcess.GetNumFromScanLIst(objScaRcdList, DanHaoList[i]));
-                Application.DoEvents();
-                if (IsPreview)
-                    this.RefDgv();
+                else
+                {
+                    //重置断网检查次数
+                    reRunCount = 0;
+                    // New results go to the top, so the grid lists the most recent number first.
+                    this.outNumList.Insert(0, objProcess.GetNumFromScanLIst(objScaRcdList, DanHaoList[i]));
+                    Application.DoEvents();
+                    if (IsPreview)
+                        this.RefDgv();
+                }
 
-                // The stop flag is checked only after the current number's row is added, so a stop
-                // takes effect once that number is finished.
+                // The stop flag is checked only after the current number's row is added, failed or
+                // not, so a stop takes effect once that number is finished.
                 if (!IsStateStart)
                 {
                     ShowInfor("已停止");
@@ -348,10 +353,16 @@ namespace YunDaKuaiDi
                         Application.DoEvents();
                         if (new CreateExcelFile().CreateExcelDocument(dtExpTable, expFile))
                             this.tlsbStatuInfor.Text = "数据导出成功！";
+                        else
+                        {
+                            CloseContinueState();
+                            MessageBox.Show(null, "数据导出失败，请手动导出！", "查单完成提示");
+                            return;
+                        }
                         Application.DoEvents();
                         CloseContinueState();
                         // Settings are written back only after an automatic export that produced
-                        // rows.
+                        // rows and was written.
                         SaveUi();
                         TimeSpan objTS = DateTime.Now - startTime;
                         string endInforStr = "查单完成时间在：{0}，\n数据导出完成时间在：{1}，\n累计用时：{2}";
