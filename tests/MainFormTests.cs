@@ -65,7 +65,7 @@ namespace Tests
                     {
                     }
                 }) { IsBackground = true }.Start();
-                Click(objFrm, "btnTest_Click");
+                Click(objFrm, "btnStart_Click");
             }
             return objFrm;
         }

@@ -329,7 +329,7 @@ namespace YunDaKuaiDi
             this.btnStart.TabIndex = 7;
             this.btnStart.Text = "开始查单";
             this.btnStart.UseVisualStyleBackColor = false;
-            this.btnStart.Click += new System.EventHandler(this.btnTest_Click);
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // btnFill
             // 

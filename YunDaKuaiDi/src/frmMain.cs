@@ -213,11 +213,11 @@ namespace YunDaKuaiDi
         }
 
         /// <summary>
-        /// 查询，测试
+        /// 开始查单
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnTest_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
             // 全部都是断网时使用，检测断网时运行次数是否达到10次，达到弹出警示窗口
             int reRunCount = 0;
@@ -725,7 +725,7 @@ namespace YunDaKuaiDi
                 btnStop.Text = "停止查单";
                 // Continue re-enters the start handler with IsStateContinue set. That keeps the
                 // existing rows and resumes from the position in tlbCurNum.
-                btnTest_Click(null, null);
+                btnStart_Click(null, null);
             }
         }
 
