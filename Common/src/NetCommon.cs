@@ -32,9 +32,9 @@ namespace Common
             if (divEle == null)
                 return null;
             List<ScanRecord> objRcdList = new List<ScanRecord>();
-            foreach (HtmlNode tablele in divEle.Descendants("table"))
+            foreach (HtmlNode elemTable in divEle.Descendants("table"))
             {
-                foreach (HtmlNode elemTr in tablele.Descendants("tr"))
+                foreach (HtmlNode elemTr in elemTable.Descendants("tr"))
                 {
                     List<string> tdTexts = new List<string>();
                     foreach (HtmlNode td in elemTr.Descendants("td"))

@@ -518,27 +518,27 @@ namespace YunDaKuaiDi
             HtmlElement divEle = doc.GetElementById("dv_sm");
             HtmlElementCollection elemTables = divEle.GetElementsByTagName("TABLE");
             List<ScanRecord> objRcdList = new List<ScanRecord>();
-            foreach (HtmlElement tablele in elemTables)
+            foreach (HtmlElement elemTable in elemTables)
             {
-                HtmlElementCollection elemRows = tablele.GetElementsByTagName("TR");
+                HtmlElementCollection elemRows = elemTable.GetElementsByTagName("TR");
 
-                foreach (HtmlElement elemTd in elemRows)
+                foreach (HtmlElement elemTr in elemRows)
                 {
-                    HtmlElementCollection ennTds = elemTd.GetElementsByTagName("TD");
-                    if (ennTds.Count > 1)
+                    HtmlElementCollection elemTds = elemTr.GetElementsByTagName("TD");
+                    if (elemTds.Count > 1)
                     {
                         ScanRecord objRcd = new ScanRecord();
-                        for (int i = 0; i < ennTds.Count; i++)
+                        for (int i = 0; i < elemTds.Count; i++)
                         {
-                            objRcd.ScanTime = ennTds[0].InnerText;
-                            objRcd.InTokTime = ennTds[1].InnerText;
-                            objRcd.ScanType = ennTds[2].InnerText;
-                            objRcd.RecordDetail = ennTds[3].InnerText;
-                            objRcd.ScanNum = ennTds[4].InnerText;
-                            objRcd.PersonName = ennTds[5].InnerText;
-                            objRcd.ArticleType = ennTds[6].InnerText;
-                            objRcd.Weight = ennTds[7].InnerText;
-                            objRcd.BubbleWeight = ennTds[8].InnerText;
+                            objRcd.ScanTime = elemTds[0].InnerText;
+                            objRcd.InTokTime = elemTds[1].InnerText;
+                            objRcd.ScanType = elemTds[2].InnerText;
+                            objRcd.RecordDetail = elemTds[3].InnerText;
+                            objRcd.ScanNum = elemTds[4].InnerText;
+                            objRcd.PersonName = elemTds[5].InnerText;
+                            objRcd.ArticleType = elemTds[6].InnerText;
+                            objRcd.Weight = elemTds[7].InnerText;
+                            objRcd.BubbleWeight = elemTds[8].InnerText;
                         }
                         objRcdList.Add(objRcd);
 
