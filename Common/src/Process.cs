@@ -73,7 +73,6 @@ namespace Common
                 {
                     if (objNum.FirstWeight == 0)
                     {
-                        testDouble=0;
                         Double.TryParse(objScaRcdList[i].Weight, out testDouble);
                         objNum.FirstWeight = testDouble;
                         Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
@@ -81,7 +80,6 @@ namespace Common
                     }
                     else if (objNum.SecondWeight == 0)
                     {
-                        testDouble = 0;
                         Double.TryParse(objScaRcdList[i].Weight, out testDouble);
                         objNum.SecondWeight = testDouble;
                         Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
@@ -89,7 +87,6 @@ namespace Common
                     }
                     else if (objNum.ThirdWeight == 0)
                     {
-                        testDouble = 0;
                         Double.TryParse(objScaRcdList[i].Weight, out testDouble);
                         objNum.ThirdWeight = testDouble;
                         Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);
@@ -97,7 +94,6 @@ namespace Common
                     }
                     else if (objNum.FourthWeight == 0)
                     {
-                        testDouble = 0;
                         Double.TryParse(objScaRcdList[i].Weight, out testDouble);
                         objNum.FourthWeight = testDouble;
                         Double.TryParse(objScaRcdList[i].BubbleWeight, out testDouble);

@@ -245,8 +245,7 @@ namespace YunDaKuaiDi
             startTime = DateTime.Now;
             this.Text = "韵达查单工具——开始时间 " + DateTime.Now.ToLongTimeString();
             #region
-            int nTo = 0;
-            nTo = DanHaoList.Count;
+            int nTo = DanHaoList.Count;
             // Only an authorised run may go past 50 numbers. That needs three things together: the
             // status label text contains "授权用户", a machine code was loaded, and it equals this
             // machine's CPU ID after trimming. Otherwise one run covers at most 50 numbers from
@@ -512,7 +511,6 @@ namespace YunDaKuaiDi
             while (!IsWebReady && webBroMain.IsBusy)
                 Application.DoEvents();
             Application.DoEvents();
-            doc = null;
             doc = webBroMain.Document;
             Application.DoEvents();
             HtmlElement divEle = doc.GetElementById("dv_sm");
@@ -732,7 +730,7 @@ namespace YunDaKuaiDi
         private void ckbPreview_CheckedChanged(object sender, EventArgs e)
         {
             //不预览，节省估算，提高效率
-            IsPreview = this.ckbPreview.Checked == true ? true : false;
+            IsPreview = this.ckbPreview.Checked;
         }
 
         private void frmMain_Resize(object sender, EventArgs e)
